@@ -1,5 +1,4 @@
-// Plays the engine's part: builds one menu's scene, calls Start, then runs one OnGUI frame a tap.
-// dotnet run -- MENU [WIDTH HEIGHT]; each line "x y" on standard input is a tap in screen pixels.
+// Plays the engine's part: builds one menu's scene, calls Start, then runs one OnGUI frame a tap (README).
 using System;
 using UnityEngine;
 
@@ -12,7 +11,7 @@ GameObject menu = new GameObject(args[0]);
 if (args[0] == "Mainmenu") {
 	menu.AddComponent<Mainmenu>().exitmenu = new GameObject("exitmenu");
 } else {
-	// The game scene, paused by its pause button; the inspector's values on the 1280x720 canvas.
+	// The game scene, paused; the inspector's values.
 	Application.loadedLevel = 1;
 	Time.timeScale = 0;
 	Pause_menu pause = menu.AddComponent<Pause_menu>();

@@ -12,8 +12,8 @@ namespace UnityEngine {
 	public class Texture2D : Texture {}
 
 	public class GameObject {
-		static List<GameObject> all = new List<GameObject>();
-		List<MonoBehaviour> components = new List<MonoBehaviour>();
+		static List<GameObject> all = new();
+		List<MonoBehaviour> components = new();
 		public string name;
 		public bool activeSelf = true;
 		public GameObject gameObject => this;
@@ -37,9 +37,7 @@ namespace UnityEngine {
 	public record struct Vector2 (float x, float y);
 	public record struct Vector3 (float x, float y, float z);
 	public record struct Rect (float x, float y, float width, float height);
-	public struct Quaternion {
-		public static Quaternion identity;
-	}
+	public struct Quaternion { public static Quaternion identity; }
 	// Keeps the translation and the scale; the menus rotate nothing.
 	public record struct Matrix4x4 (Vector3 translation, Vector3 scale) {
 		public static Matrix4x4 TRS (Vector3 position, Quaternion rotation, Vector3 scale) => new Matrix4x4(position, scale);
