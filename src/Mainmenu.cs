@@ -38,7 +38,7 @@ public class Mainmenu : MonoBehaviour {
 	// LoadLevel takes effect after this frame, so the advert call still runs.
 	Application.LoadLevel(1);interstitial.showInterstitial();}
 	if(GUI.Button(new Rect(0,125,310,70),string.Empty,rate))
-		{Application.OpenURL("market://org.example.monstertruckstuntdesertsafari4x4");}
+		{Application.OpenURL("market://details?id=org.example.monstertruckstuntdesertsafari4x4");}
 	// Exit only reveals the exitmenu object; it does not quit.
 	if(GUI.Button(new Rect(0,215,240,70),string.Empty,exit))
 		{exitmenu.gameObject.SetActive(true);}
