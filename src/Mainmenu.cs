@@ -16,7 +16,7 @@ public class Mainmenu : MonoBehaviour {
 	InterstitialAds interstitial;
 	// Use this for initialization
 	void Start () {
-		exitmenu.gameObject.SetActive(false);
+		exitmenu.SetActive(false);
 		interstitial = (InterstitialAds)GameObject.Find("InterstitialPrefab").GetComponent("InterstitialAds");
 	}
 	
@@ -41,7 +41,7 @@ public class Mainmenu : MonoBehaviour {
 		{Application.OpenURL("market://details?id=org.example.monstertruckstuntdesertsafari4x4");}
 	// Exit only reveals the exitmenu object; it does not quit.
 	if(GUI.Button(new Rect(0,215,240,70),string.Empty,exit))
-		{exitmenu.gameObject.SetActive(true);}
+		{exitmenu.SetActive(true);}
 		
 	}
 }

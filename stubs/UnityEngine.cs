@@ -16,7 +16,6 @@ namespace UnityEngine {
 		List<MonoBehaviour> components = new();
 		public string name;
 		public bool activeSelf = true;
-		public GameObject gameObject => this;
 		public GameObject (string name) { this.name = name; all.Add(this); }
 		public void SetActive (bool value) { activeSelf = value; }
 		// As in Unity, an inactive object is not found.
