@@ -35,7 +35,7 @@ InterstitialAds interstitial;
     GUI.matrix       = Matrix4x4.TRS (new Vector3(0, 0, 0), Quaternion.identity, new Vector3(hscale, vscale, 1)); 
  // Lower depth draws this GUI above scripts with higher depth.
  GUI.depth = -10;
-GUI.DrawTexture(new Rect (0,0,1280,720),(Texture)pause_Bg);
+GUI.DrawTexture(new Rect (0,0,1280,720),pause_Bg);
 		
   
 	 GUI.Label(new Rect(550,260,300,300),"Paused",pause_text);
